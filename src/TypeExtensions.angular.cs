@@ -1,0 +1,38 @@
+using System;
+using FunScript;
+using Microsoft.FSharp.Core;
+
+/// <summary>
+/// Each member is only a typed placeholder. The translator swaps the call for the JSEmitInline text
+/// with the first argument in place of {0}, so the body's throw runs only if the method is invoked
+/// on .NET.
+/// </summary>
+[AutoOpen]
+public static class TypeExtensions_angular {
+    [JSEmitInline("{0}.promise")]
+    public static ng.IPromise<T> GetPromise<T>(ng.IDeferred<T> i) { throw new Exception("never"); }
+    [JSEmitInline("{0}.promise")]
+    public static void SetPromise<T>(ng.IDeferred<T> __, ng.IPromise<T> v) { throw new Exception("never"); }
+    [JSEmitInline("{0}.data")]
+    public static T GetData<T>(ng.IHttpPromiseCallbackArg<T> i) { throw new Exception("never"); }
+    [JSEmitInline("{0}.data")]
+    public static void SetData<T>(ng.IHttpPromiseCallbackArg<T> __, T v) { throw new Exception("never"); }
+    /// <summary>
+    /// The status is a double because JavaScript has a single number type.
+    /// </summary>
+    [JSEmitInline("{0}.status")]
+    public static double GetStatus<T>(ng.IHttpPromiseCallbackArg<T> i) { throw new Exception("never"); }
+    [JSEmitInline("{0}.status")]
+    public static void SetStatus<T>(ng.IHttpPromiseCallbackArg<T> __, double v) { throw new Exception("never"); }
+    /// <summary>
+    /// The headers are exposed as a function from a string to a string, not as a collection.
+    /// </summary>
+    [JSEmitInline("{0}.headers")]
+    public static Func<string, string> GetHeaders<T>(ng.IHttpPromiseCallbackArg<T> i) { throw new Exception("never"); }
+    [JSEmitInline("{0}.headers")]
+    public static void SetHeaders<T>(ng.IHttpPromiseCallbackArg<T> __, Func<string, string> v) { throw new Exception("never"); }
+    [JSEmitInline("{0}.config")]
+    public static ng.IRequestConfig GetConfig<T>(ng.IHttpPromiseCallbackArg<T> i) { throw new Exception("never"); }
+    [JSEmitInline("{0}.config")]
+    public static void SetConfig<T>(ng.IHttpPromiseCallbackArg<T> __, ng.IRequestConfig v) { throw new Exception("never"); }
+}
