@@ -1,0 +1,19 @@
+using System;
+using System.Reflection;
+using FunScript;
+using Xunit;
+
+public class TypeExtensionsAngularTests {
+    [Fact]
+    public void EachGetSetPairEmitsItsJavaScriptMember() {
+        foreach (var member in new[] { "Promise", "Data", "Status", "Headers", "Config" })
+            foreach (var prefix in new[] { "Get", "Set" })
+                Assert.Equal("{0}." + member.ToLower(), typeof(TypeExtensions_angular).GetMethod(prefix + member).GetCustomAttribute<JSEmitInlineAttribute>().Emit);
+    }
+
+    [Fact]
+    public void ACallOnDotNetThrowsNever() {
+        var e = Assert.Throws<Exception>(() => TypeExtensions_angular.GetStatus<int>(null));
+        Assert.Equal("never", e.Message);
+    }
+}
