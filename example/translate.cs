@@ -4,5 +4,5 @@
 using System.Reflection;
 using FunScript;
 
-var emit = typeof(TypeExtensions_angular).GetMethod(args[0]).GetCustomAttribute<JSEmitInlineAttribute>().Emit.Replace("{0}", args[1]);
-Console.WriteLine(args[0].StartsWith("Set") ? emit + " = " + args[2] : emit);
+var emit = typeof(TypeExtensions_angular).GetMethod(args[0]).GetCustomAttribute<JSEmitInlineAttribute>().Emit;
+Console.WriteLine(string.Format(emit, args[1..]));

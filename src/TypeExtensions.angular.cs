@@ -11,18 +11,18 @@ using Microsoft.FSharp.Core;
 public static class TypeExtensions_angular {
     [JSEmitInline("{0}.promise")]
     public static ng.IPromise<T> GetPromise<T>(ng.IDeferred<T> i) { throw new Exception("never"); }
-    [JSEmitInline("{0}.promise")]
+    [JSEmitInline("{0}.promise = {1}")]
     public static void SetPromise<T>(ng.IDeferred<T> __, ng.IPromise<T> v) { throw new Exception("never"); }
     [JSEmitInline("{0}.data")]
     public static T GetData<T>(ng.IHttpPromiseCallbackArg<T> i) { throw new Exception("never"); }
-    [JSEmitInline("{0}.data")]
+    [JSEmitInline("{0}.data = {1}")]
     public static void SetData<T>(ng.IHttpPromiseCallbackArg<T> __, T v) { throw new Exception("never"); }
     /// <summary>
     /// The status is a double because JavaScript has a single number type.
     /// </summary>
     [JSEmitInline("{0}.status")]
     public static double GetStatus<T>(ng.IHttpPromiseCallbackArg<T> i) { throw new Exception("never"); }
-    [JSEmitInline("{0}.status")]
+    [JSEmitInline("{0}.status = {1}")]
     public static void SetStatus<T>(ng.IHttpPromiseCallbackArg<T> __, double v) { throw new Exception("never"); }
     /// <summary>
     /// The headers are exposed as a function from a string to a string, not as a collection.

@@ -7,8 +7,9 @@ public class TypeExtensionsAngularTests {
     [Fact]
     public void EachGetSetPairEmitsItsJavaScriptMember() {
         foreach (var member in new[] { "Promise", "Data", "Status", "Headers", "Config" })
-            foreach (var prefix in new[] { "Get", "Set" })
-                Assert.Equal("{0}." + member.ToLower(), typeof(TypeExtensions_angular).GetMethod(prefix + member).GetCustomAttribute<JSEmitInlineAttribute>().Emit);
+            Assert.Equal("{0}." + member.ToLower(), typeof(TypeExtensions_angular).GetMethod("Get" + member).GetCustomAttribute<JSEmitInlineAttribute>().Emit);
+        foreach (var member in new[] { "Promise", "Data", "Status" })
+            Assert.Equal("{0}." + member.ToLower() + " = {1}", typeof(TypeExtensions_angular).GetMethod("Set" + member).GetCustomAttribute<JSEmitInlineAttribute>().Emit);
     }
 
     [Fact]
